@@ -1,0 +1,11 @@
+namespace BriteRio.Helpers.Model
+{
+    /// <summary>
+    /// Old is 0, so an unset value means Old, not New.
+    /// </summary>
+    public enum SystemApiGetLastChat
+    {
+        Old,
+        New
+    }
+}
