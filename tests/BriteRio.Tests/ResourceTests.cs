@@ -8,8 +8,12 @@ namespace BriteRio.Tests
 {
     public class ResourceTests
     {
+        // The kinds whose names come from file names, which the build lower-cases for aapt.
+        private static readonly HashSet<string> FileKinds = new HashSet<string>
+            { "Animation", "Animator", "Interpolator", "Layout", "Menu", "Mipmap", "Raw" };
+
         [Fact]
-        public void EachKindHoldsDistinctContiguousIdsOfItsOwnType()
+        public void EachKindHoldsDistinctContiguousIdsOfItsOwnTypeInNameOrder()
         {
             Assert.Equal(0x7f1201c4, Resource.String.abc_action_mode_done);
             Assert.Equal(0x7f0e0142, Resource.Layout.view_niceart_text);
@@ -18,16 +22,22 @@ namespace BriteRio.Tests
             foreach (var kind in typeof(Resource).GetNestedTypes())
             {
                 RuntimeHelpers.RunClassConstructor(kind.TypeHandle);
-                var ids = kind.GetFields(BindingFlags.Public | BindingFlags.Static)
-                    .Select(field => (int)field.GetValue(null)!)
-                    .OrderBy(id => id)
+                var fields = kind.GetFields(BindingFlags.Public | BindingFlags.Static)
+                    .OrderBy(field => (int)field.GetValue(null)!)
                     .ToList();
+                var ids = fields.Select(field => (int)field.GetValue(null)!).ToList();
                 if (ids.Count == 0)
                     continue;
                 var typeByte = (ids[0] >> 16) & 0xff;
                 Assert.True(typeBytes.Add(typeByte), $"{kind.Name} shares type byte {typeByte:x2}");
                 var first = 0x7f000000 | (typeByte << 16);
                 Assert.Equal(Enumerable.Range(first, ids.Count), ids);
+
+                // aapt numbers a kind's names in ordinal order, so two swapped ids break it.
+                var names = fields
+                    .Select(field => FileKinds.Contains(kind.Name) ? field.Name.ToLowerInvariant() : field.Name)
+                    .ToList();
+                Assert.Equal(names.OrderBy(name => name, System.StringComparer.Ordinal), names);
             }
             Assert.Equal(11, typeBytes.Count);
         }
