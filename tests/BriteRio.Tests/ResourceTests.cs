@@ -22,10 +22,11 @@ namespace BriteRio.Tests
             foreach (var kind in typeof(Resource).GetNestedTypes())
             {
                 RuntimeHelpers.RunClassConstructor(kind.TypeHandle);
-                var fields = kind.GetFields(BindingFlags.Public | BindingFlags.Static)
-                    .OrderBy(field => (int)field.GetValue(null)!)
+                var entries = kind.GetFields(BindingFlags.Public | BindingFlags.Static)
+                    .Select(field => (Id: (int)field.GetValue(null)!, field.Name))
+                    .OrderBy(entry => entry.Id)
                     .ToList();
-                var ids = fields.Select(field => (int)field.GetValue(null)!).ToList();
+                var ids = entries.Select(entry => entry.Id).ToList();
                 if (ids.Count == 0)
                     continue;
                 var typeByte = (ids[0] >> 16) & 0xff;
@@ -34,8 +35,8 @@ namespace BriteRio.Tests
                 Assert.Equal(Enumerable.Range(first, ids.Count), ids);
 
                 // aapt numbers a kind's names in ordinal order, so two swapped ids break it.
-                var names = fields
-                    .Select(field => FileKinds.Contains(kind.Name) ? field.Name.ToLowerInvariant() : field.Name)
+                var names = entries
+                    .Select(entry => FileKinds.Contains(kind.Name) ? entry.Name.ToLowerInvariant() : entry.Name)
                     .ToList();
                 Assert.Equal(names.OrderBy(name => name, System.StringComparer.Ordinal), names);
             }
